@@ -1,0 +1,21 @@
+using System.Windows;
+using System.Windows.Controls;
+
+namespace MapReportBuilder.View.Config
+{
+    /// <summary>
+    /// Логика взаимодействия для ConfigV.xaml
+    /// </summary>
+    public partial class ConfigV : Window
+    {
+        /// <summary>
+        /// Конструктор
+        /// </summary>
+        public ConfigV()
+        {
+            // InitializeComponent loads ConfigV.xaml; the named fields (ServerUrl, userName,
+            // password, ApplyBtn) stay null until it runs.
+            this.InitializeComponent();
+        }
+    }
+}

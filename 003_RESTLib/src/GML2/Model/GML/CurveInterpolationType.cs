@@ -1,0 +1,49 @@
+using System;
+using System.ComponentModel;
+using System.Xml.Serialization;
+
+namespace RESTLib.GML2.Model.GML
+{
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.1432")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = RESTLib.GML2.Model.GML.Increment3.gmlURI)]
+    public enum CurveInterpolationType
+    {
+
+        /// <remarks/>
+        linear,
+
+        /// <remarks/>
+        geodesic,
+
+        /// <remarks/>
+        circularArc3Points,
+
+        /// <remarks/>
+        circularArc2PointWithBulge,
+
+        /// <remarks/>
+        circularArcCenterPointWithRadius,
+
+        /// <remarks/>
+        elliptical,
+
+        /// <remarks/>
+        clothoid,
+
+        /// <remarks/>
+        conic,
+
+        /// <remarks/>
+        polynomialSpline,
+
+        /// <remarks/>
+        cubicSpline,
+
+        /// <remarks/>
+        rationalSpline,
+    }
+}

@@ -1,0 +1,22 @@
+using System;
+using System.Xml.Serialization;
+using System.Xml;
+
+namespace RESTLib.GML2.Model.WFS {
+    /// <summary>
+    /// Describes one of the feature types that this WFS implementation can service.
+    /// </summary>
+    [Serializable()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://www.opengis.net/wfs")]
+    [DbTable("table_name", "Table name", "Editor_Group", "Table_Group", "NONE", null, "NONE", null, "table_name", "table/color.jpg", "DELAY_LOAD", "NONE", "Generic", 0)]
+    public class FeatureTypeTypeNoSRS : EntityBase<FeatureTypeTypeNoSRS>
+    {
+        /// <summary>
+        /// Has no members, so it serializes as an empty element.
+        /// </summary>
+        public FeatureTypeTypeNoSRS()
+        {
+        }
+    }
+}
