@@ -7,6 +7,7 @@ namespace RESTLib.Enums
         /// </summary>
         UNKNOWN = 0,
         WFS = 1,
-        WMS = 2
+        WMS = 2,
+        SSCD = 3
     }
 }

@@ -63,7 +63,7 @@ namespace RESTLib.Queries
         /// </summary>
         /// <param name="newsObj">Обьект новости</param>
         /// <param name="status">Статус новости</param>
-        public void UpdateNewsUnit(NewsUnit newsObj, NewsStatus status)
+        public void UpdateNewsUnit(NewsUnit newsObj, RESTLib.Enums.NewsStatus status)
         {
             if (newsObj == null) throw new NullReferenceException("newsObj - новость не может быть пустой");
 

@@ -37,7 +37,7 @@ namespace RESTLib.Model.WFS
         {
             Name = name;
             // The first child element is taken as the geometry.
-            WellKnownText = Xml2Wkt(xElement.Elements().ToList<XElement>()[0]);
+            WellKnownText = Xml2Wkt(xElement.Elements().ToList<XElement>()[0], true);
         }
         private object _coors;
 

@@ -1,0 +1,9 @@
+namespace RESTLib.Model.REST
+{
+    /// <summary>
+    /// Базовые данные новости
+    /// </summary>
+    public class NewsShortdata
+    {
+    }
+}

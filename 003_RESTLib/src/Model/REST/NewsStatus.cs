@@ -1,0 +1,9 @@
+namespace RESTLib.Model.REST
+{
+    /// <summary>
+    /// Статус новости
+    /// </summary>
+    public class NewsStatus
+    {
+    }
+}

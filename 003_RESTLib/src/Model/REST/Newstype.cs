@@ -1,0 +1,9 @@
+namespace RESTLib.Model.REST
+{
+    /// <summary>
+    /// Тип новости
+    /// </summary>
+    public class Newstype
+    {
+    }
+}

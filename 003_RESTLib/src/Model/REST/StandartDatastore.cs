@@ -1,0 +1,9 @@
+namespace RESTLib.Model.REST
+{
+    /// <summary>
+    /// Стандартное хранилище пользователя
+    /// </summary>
+    public class StandartDatastore : Datastore
+    {
+    }
+}
