@@ -447,11 +447,11 @@ namespace PortalServer
                 features.Select(f =>
                 {
                     var props = (Dictionary<string, object>)f["properties"];
-                    var geometry = new XElement((XElement)f["geometry"]);
-                    if (q["srsName"] != null) geometry.SetAttributeValue("srsName", q["srsName"]);
+                    var geometry = f.ContainsKey("geometry") ? new XElement((XElement)f["geometry"]) : null;
+                    if (q["srsName"] != null) geometry?.SetAttributeValue("srsName", q["srsName"]);
                     return new XElement(Gml + "featureMember", new XElement(ns + type[1], new XAttribute("fid", type[1] + "." + f["id"]),
                         names.Select(n => new XElement(ns + n, props.ContainsKey(n) ? props[n] : "")),
-                        q["propertyName"] == null ? new XElement(ns + (string)layer["geom_name"], geometry) : null));
+                        q["propertyName"] == null && geometry != null ? new XElement(ns + (string)layer["geom_name"], geometry) : null));
                 })));
             return format == "GML2" ? (object)doc : Gzip(Encoding.UTF8.GetBytes(doc.ToString()));
         }
