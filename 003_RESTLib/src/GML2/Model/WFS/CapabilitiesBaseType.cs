@@ -34,6 +34,7 @@ namespace RESTLib.GML2.Model.WFS {
 
         /// <remarks/>
         [DbColumn("ServiceIdentification", "ServiceIdentification", 20, null)]
+        [System.Xml.Serialization.XmlElementAttribute(Order = 0)]
         public ServiceIdentification ServiceIdentification
         {
             get
@@ -48,6 +49,7 @@ namespace RESTLib.GML2.Model.WFS {
 
         /// <remarks/>
         [DbColumn("ServiceProvider", "ServiceProvider", 20, null)]
+        [System.Xml.Serialization.XmlElementAttribute(Order = 1)]
         public ServiceProvider ServiceProvider
         {
             get
@@ -62,6 +64,7 @@ namespace RESTLib.GML2.Model.WFS {
 
         /// <remarks/>
         [DbColumn("OperationsMetadata", "OperationsMetadata", 20, null)]
+        [System.Xml.Serialization.XmlElementAttribute(Order = 2)]
         public OperationsMetadata OperationsMetadata
         {
             get

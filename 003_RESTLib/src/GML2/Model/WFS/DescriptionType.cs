@@ -61,6 +61,7 @@ namespace RESTLib.GML2.Model.WFS {
 
         /// <remarks/>
         [DbColumn("Keywords", "Keywords", 20, null)]
+        [System.Xml.Serialization.XmlElementAttribute(Order = 2)]
         public List<KeywordsType> Keywords
         {
             get

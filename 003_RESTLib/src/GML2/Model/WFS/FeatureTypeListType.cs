@@ -45,6 +45,7 @@ namespace RESTLib.GML2.Model.WFS {
 
         /// <remarks/>
         [DbColumn("FeatureType", "FeatureType", 20, null)]
+        [System.Xml.Serialization.XmlElementAttribute(Order = 1)]
         public List<FeatureTypeType> FeatureType
         {
             get

@@ -60,6 +60,7 @@ namespace RESTLib.GML2.Model.WFS {
 
         /// <remarks/>
         [DbColumn("Name", "Name", 20, null)]
+        [System.Xml.Serialization.XmlElementAttribute(Order = 0)]
         public System.Xml.XmlQualifiedName Name
         {
             get
@@ -74,6 +75,7 @@ namespace RESTLib.GML2.Model.WFS {
 
         /// <remarks/>
         [DbColumn("Title", "Title", 20, null)]
+        [System.Xml.Serialization.XmlElementAttribute(Order = 1)]
         public string Title
         {
             get
@@ -88,6 +90,7 @@ namespace RESTLib.GML2.Model.WFS {
 
         /// <remarks/>
         [DbColumn("Abstract", "Abstract", 20, null)]
+        [System.Xml.Serialization.XmlElementAttribute(Order = 2)]
         public string Abstract
         {
             get
@@ -102,6 +105,7 @@ namespace RESTLib.GML2.Model.WFS {
 
         /// <remarks/>
         [DbColumn("Keywords", "Keywords", 20, null)]
+        [System.Xml.Serialization.XmlElementAttribute(Order = 3)]
         public List<KeywordsType> Keywords
         {
             get
@@ -115,20 +119,19 @@ namespace RESTLib.GML2.Model.WFS {
         }
 
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute("DefaultCRS", typeof(System.Xml.XmlQualifiedName), Order = 5)]        
-        [System.Xml.Serialization.XmlElementAttribute("DefaultSRS", typeof(System.Xml.XmlQualifiedName), Order = 5)]
-        [System.Xml.Serialization.XmlElementAttribute("DefaultSRS", typeof(System.String), Order = 5)]
+        [System.Xml.Serialization.XmlElementAttribute("DefaultSRS", typeof(System.String), Order = 4)]
+        [System.Xml.Serialization.XmlElementAttribute("OtherSRS", typeof(System.String), Order = 4)]
         [System.Xml.Serialization.XmlChoiceIdentifierAttribute("ItemsElementName")]
         [DbColumn("Items", "Items", 20, null)]
-        public List<object> Items
+        public object[] Items
         {
             get
             {
-                return this.itemsField;
+                return this.itemsField.ToArray();
             }
             set
             {
-                this.itemsField = value;
+                this.itemsField = new List<object>(value);
             }
         }
 
@@ -136,15 +139,15 @@ namespace RESTLib.GML2.Model.WFS {
         [System.Xml.Serialization.XmlElementAttribute(Order = 5)]
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         [DbColumn("ItemsElementName", "ItemsElementName", 20, null)]
-        public List<ItemsChoiceType14> ItemsElementName
+        public ItemsChoiceType14[] ItemsElementName
         {
             get
             {
-                return this.itemsElementNameField;
+                return this.itemsElementNameField.ToArray();
             }
             set
             {
-                this.itemsElementNameField = value;
+                this.itemsElementNameField = new List<ItemsChoiceType14>(value);
             }
         }
 

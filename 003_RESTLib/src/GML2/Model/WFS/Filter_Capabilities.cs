@@ -47,7 +47,7 @@ namespace RESTLib.GML2.Model.WFS {
 
         /// <remarks/>
         [DbColumn("Scalar_Capabilities", "Scalar_Capabilities", 20, null)]
-        [System.Xml.Serialization.XmlElementAttribute(Order = 0)]
+        [System.Xml.Serialization.XmlElementAttribute(Order = 1)]
         public Scalar_CapabilitiesType Scalar_Capabilities
         {
             get
@@ -61,7 +61,7 @@ namespace RESTLib.GML2.Model.WFS {
         }
 
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Order = 0)]
+        [System.Xml.Serialization.XmlElementAttribute(Order = 2)]
         [DbColumn("Id_Capabilities", "Id_Capabilities", 20, null)]
         public Id_CapabilitiesType Id_Capabilities
         {
@@ -111,7 +111,7 @@ namespace RESTLib.GML2.Model.WFS {
 
             /// <remarks/>
             [DbColumn("FID", "FID", 20, null)]
-            [System.Xml.Serialization.XmlElementAttribute(Order = 0)]
+            [System.Xml.Serialization.XmlElementAttribute(Order = 1)]
             public FID FID
             {
                 get

@@ -39,6 +39,7 @@ namespace RESTLib.GML2.Model.WFS {
 
         /// <remarks/>
         [DbColumn("Name", "Name", 20, null)]
+        [System.Xml.Serialization.XmlElementAttribute(Order = 0)]
         public System.Xml.XmlQualifiedName Name
         {
             get
@@ -53,6 +54,7 @@ namespace RESTLib.GML2.Model.WFS {
 
         /// <remarks/>
         [DbColumn("Title", "Title", 20, null)]
+        [System.Xml.Serialization.XmlElementAttribute(Order = 1)]
         public string Title
         {
             get
@@ -67,6 +69,7 @@ namespace RESTLib.GML2.Model.WFS {
 
         /// <remarks/>
         [DbColumn("Abstract", "Abstract", 20, null)]
+        [System.Xml.Serialization.XmlElementAttribute(Order = 2)]
         public string Abstract
         {
             get
@@ -81,6 +84,7 @@ namespace RESTLib.GML2.Model.WFS {
 
         /// <remarks/>
         [DbColumn("Keywords", "Keywords", 20, null)]
+        [System.Xml.Serialization.XmlElementAttribute(Order = 3)]
         public List<KeywordsType> Keywords
         {
             get

@@ -16,24 +16,26 @@ namespace RESTLib.GML2.Model.WFS {
         }
         
         /// <remarks/>
+        [XmlElement("Get", typeof(RequestMethodType))]
+        [XmlElement("Post", typeof(RequestMethodType))]
         [XmlChoiceIdentifier("ItemsElementName")]
-        public List<RequestMethodType> Items {
+        public RequestMethodType[] Items {
             get {
-                return this.itemsField;
+                return this.itemsField.ToArray();
             }
             set {
-                this.itemsField = value;
+                this.itemsField = new List<RequestMethodType>(value);
             }
         }
         
         /// <remarks/>
         [XmlIgnore()]
-        public List<ItemsChoiceType15> ItemsElementName {
+        public ItemsChoiceType15[] ItemsElementName {
             get {
-                return this.itemsElementNameField;
+                return this.itemsElementNameField.ToArray();
             }
             set {
-                this.itemsElementNameField = value;
+                this.itemsElementNameField = new List<ItemsChoiceType15>(value);
             }
         }
     }

@@ -44,7 +44,7 @@ namespace RESTLib.GML2.Model.WFS {
         }
 
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Order = 3, DataType = "anyURI")]
+        [System.Xml.Serialization.XmlElementAttribute(Order = 3)]
         [DbColumn("ServiceType", "ServiceType", 20, null)]
         public CodeType ServiceType
         {

@@ -32,6 +32,7 @@ namespace RESTLib.GML2.Model.WFS {
 
         /// <remarks/>
         [DbColumn("FeatureTypeList", "FeatureTypeList", 20, null)]
+        [System.Xml.Serialization.XmlElementAttribute(Order = 0)]
         public FeatureTypeListType FeatureTypeList
         {
             get
@@ -78,7 +79,7 @@ namespace RESTLib.GML2.Model.WFS {
 
         /// <remarks/>
         [DbColumn("Filter_Capabilities", "Filter_Capabilities", 20, null)]
-        [System.Xml.Serialization.XmlElementAttribute(Namespace = "http://www.opengis.net/ogc")]
+        [System.Xml.Serialization.XmlElementAttribute(Namespace = "http://www.opengis.net/ogc", Order = 3)]
         public Filter_Capabilities Filter_Capabilities
         {
             get
