@@ -28,6 +28,8 @@ namespace MapReportBuilder
             // thread.
             syncCtx = SynchronizationContext.Current;
             builderVM.PropertyChanged += builderVM_PropertyChanged;
+            // The hidden configuration window would keep the program alive after this one closes.
+            Closed += (s, e) => builderVM.ClosedCommand.Execute(null);
         }
 
         void builderVM_PropertyChanged(object sender, PropertyChangedEventArgs e)

@@ -478,7 +478,7 @@ namespace MapReportBuilder.ViewModel
             try
             {
                 //Если администратор
-                if (_user.Role == RESTUserRoles.ADMIN)
+                if (_user.Role == RESTUserRoles.Administrator)
                 {
                     if (_selectedGeoserver == null) throw (new ArgumentException("Не выбран геосервер"));
                     if (_selectedWorkSpace == null) throw (new ArgumentException("Не выбрано рабочее пространство"));
@@ -556,7 +556,7 @@ namespace MapReportBuilder.ViewModel
             // unknown role disables everything and loads nothing.
             switch (_user.Role)
             {
-                case RESTUserRoles.ADMIN:
+                case RESTUserRoles.Administrator:
                     this.EnableGeoservers = true;
                     this.EnableDataStore = true;
                     this.EnableLayer = true;
@@ -564,7 +564,7 @@ namespace MapReportBuilder.ViewModel
                     LoadSscLayers();
                     LoadGroups();
                     break;
-                case RESTUserRoles.SERVICEMAN:
+                case RESTUserRoles.DepartamentAdmin:
                     this.EnableGeoservers = false;
                     this.EnableDataStore = true;
                     this.EnableLayer = true;
@@ -574,7 +574,7 @@ namespace MapReportBuilder.ViewModel
                     this.LoadSscLayers();
                     this.LoadGroups();
                     break;
-                case RESTUserRoles.USER:
+                case RESTUserRoles.DepartamentUser:
                     this.EnableGeoservers = false;
                     this.EnableDataStore = false;
                     this.EnableLayer = true;
@@ -700,7 +700,7 @@ namespace MapReportBuilder.ViewModel
             // Features are requested in EPSG:4326 with GML output.
             var features = _restLayers.GetFeature(
                 this.SelectedLayer,
-                OutputFormatGeoserver.GML,
+                OutputFormatGeoserver.GML2,
                 0,
                 null,
                 null,
@@ -737,7 +737,7 @@ namespace MapReportBuilder.ViewModel
             }
             else if (geomType.ToUpper().IndexOf("LINESTRING") >= 0)
             {
-                this._layerGeomType = GeomType.LINE;
+                this._layerGeomType = GeomType.LINESTRING;
             }
             return dataTable;
         }
@@ -760,11 +760,11 @@ namespace MapReportBuilder.ViewModel
 
             switch (_user.Role)
             {
-                case RESTUserRoles.ADMIN:
+                case RESTUserRoles.Administrator:
                     return (!string.IsNullOrWhiteSpace(this.DataConfig.SSCParam.NameDb) && !string.IsNullOrWhiteSpace(this.DataConfig.SSCParam.NameSys) && this.SelectedLayer != null && this.SelectedLabelField != null && this.SelectedGeoserver != null && this.SelectedWorkSpace != null && this.SelectedDataStore != null && this.SelectedGroup != null);
-                case RESTUserRoles.SERVICEMAN:
+                case RESTUserRoles.DepartamentAdmin:
                     return (!string.IsNullOrWhiteSpace(this.DataConfig.SSCParam.NameDb) && !string.IsNullOrWhiteSpace(this.DataConfig.SSCParam.NameSys) && this.SelectedLayer != null && this.SelectedLabelField != null && this.SelectedDataStore != null && this.SelectedGroup != null);
-                case RESTUserRoles.USER:
+                case RESTUserRoles.DepartamentUser:
                     return (!string.IsNullOrWhiteSpace(this.DataConfig.SSCParam.NameDb) && !string.IsNullOrWhiteSpace(this.DataConfig.SSCParam.NameSys) && this.SelectedLayer != null && this.SelectedLabelField != null && this.SelectedGroup != null);
                 default:
                     return false;

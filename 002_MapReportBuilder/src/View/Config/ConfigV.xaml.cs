@@ -17,5 +17,13 @@ namespace MapReportBuilder.View.Config
             // password, ApplyBtn) stay null until it runs.
             this.InitializeComponent();
         }
+
+        /// <summary>
+        /// A PasswordBox cannot be bound, so the typed password is handed to the configuration here.
+        /// </summary>
+        private void Password_PasswordChanged(object sender, RoutedEventArgs e)
+        {
+            ((ViewModel.ConfigVM)DataContext).DataConfig.SSCParam.Pwd = password.Password;
+        }
     }
 }

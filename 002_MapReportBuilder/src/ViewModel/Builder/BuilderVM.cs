@@ -328,7 +328,7 @@ namespace MapReportBuilder.ViewModel.Builder
             // The SLD text is trimmed and sent as UTF-8. A leading blank before the XML
             // declaration would make the document invalid XML.
             MemoryStream ms = new MemoryStream(Encoding.UTF8.GetBytes(sldStyle.Trim()));
-            return rlf.UploadFile(RESTLib.Enums.FileType.temp, FILE_NAME, ms);
+            return rlf.UploadFile(RESTLib.Enums.FileType.sld, FILE_NAME, ms);
         }
         /// <summary>
         /// Установка свойств стиля к слою по идентификатору слоя
@@ -684,8 +684,8 @@ namespace MapReportBuilder.ViewModel.Builder
             // name. For a user, a name clash is left to the server.
             switch (this._config.CurrUser.Role)
             {
-                case RESTLib.Enums.RESTUserRoles.admin:
-                case RESTLib.Enums.RESTUserRoles.moderator:
+                case RESTLib.Enums.RESTUserRoles.Administrator:
+                case RESTLib.Enums.RESTUserRoles.DepartamentAdmin:
                     RemoveExisting();
                     break;
             }
@@ -702,7 +702,7 @@ namespace MapReportBuilder.ViewModel.Builder
             }
             switch (this._config.CurrUser.Role)
             {
-                case RESTLib.Enums.RESTUserRoles.admin:
+                case RESTLib.Enums.RESTUserRoles.Administrator:
                     return rll.CreateLayer(this.Config.SelectedGeoserver.id,
                                                            this.Config.SelectedDataStore.href,
                                                            this._config.DataConfig.SSCParam.NameDb,
@@ -712,7 +712,7 @@ namespace MapReportBuilder.ViewModel.Builder
                                                            this._config.SelectedGroup.id,
                                                            this._config.DataConfig.SSCParam.NameSys,
                                                            RESTLib.Enums.LayerType.SSCD);
-                case RESTLib.Enums.RESTUserRoles.moderator:
+                case RESTLib.Enums.RESTUserRoles.DepartamentAdmin:
                     return rll.CreateLayer(this.Config.SelectedDataStore.id,
                                                            this._config.DataConfig.SSCParam.NameDb,
                                                            this._config.LayerGeomType,
@@ -721,7 +721,7 @@ namespace MapReportBuilder.ViewModel.Builder
                                                            this._config.SelectedGroup.id,
                                                            this._config.DataConfig.SSCParam.NameSys,
                                                            RESTLib.Enums.LayerType.SSCD);
-                case RESTLib.Enums.RESTUserRoles.user:
+                case RESTLib.Enums.RESTUserRoles.DepartamentUser:
                     return rll.CreateLayer(this._config.LayerGeomType,
                                                            new RESTLib.Model.REST.LayerStyle.LayerStyle(),
                                                            add_attrs,
