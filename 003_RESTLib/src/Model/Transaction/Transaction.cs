@@ -28,9 +28,7 @@ namespace RESTLib.Model.Transaction
         /// </summary>
         public void Execute()
         {
-            string prefix = Layer.Type_name.Contains(":") ? Layer.Type_name.Substring(0, Layer.Type_name.IndexOf(':')) : null;
-            string body = "<wfs:Transaction service=\"WFS\" version=\"1.0.0\" xmlns:wfs=\"http://www.opengis.net/wfs\" xmlns:gml=\"http://www.opengis.net/gml\""
-                + (prefix != null ? " xmlns:" + prefix + "=\"" + prefix + "\"" : string.Empty) + ">";
+            string body = "<wfs:Transaction service=\"WFS\" version=\"1.0.0\" xmlns:wfs=\"http://www.opengis.net/wfs\" xmlns:gml=\"http://www.opengis.net/gml\">";
             foreach (TransactionInsert element in Elements.OfType<TransactionInsert>())
             {
                 element.Transaction = this;

@@ -24,11 +24,13 @@ namespace RESTLib.Model.Transaction
         internal string ToXml()
         {
             string typeName = Transaction.Layer.Type_name;
+            // The workspace prefix of "ws:name" is declared on each feature element.
             string prefix = typeName.Contains(":") ? typeName.Substring(0, typeName.IndexOf(':') + 1) : string.Empty;
+            string declaration = prefix.Length > 0 ? " xmlns:" + prefix.TrimEnd(':') + "=\"" + prefix.TrimEnd(':') + "\"" : string.Empty;
             StringBuilder xml = new StringBuilder("<wfs:Insert>");
             foreach (Feature feature in _features)
             {
-                xml.Append("<" + typeName + ">");
+                xml.Append("<" + typeName + declaration + ">");
                 foreach (KeyValuePair<string, object> prop in feature.Properties)
                 {
                     if (prop.Value == null || prop.Value == DBNull.Value) continue;
