@@ -17,6 +17,7 @@ namespace Tests
   <FeatureTypeList>
     <FeatureType><Name xmlns:ws='ws'>ws:regions</Name><Title>Районы</Title><DefaultSRS>EPSG:4326</DefaultSRS><OtherSRS>EPSG:3857</OtherSRS></FeatureType>
     <FeatureType><Name xmlns:eco='eco'>eco:posts</Name><Title>Посты</Title><DefaultSRS>EPSG:4326</DefaultSRS></FeatureType>
+    <FeatureType><Name xmlns:eco='eco'>eco:wells</Name><Title>Скважины</Title></FeatureType>
   </FeatureTypeList>
 </WFS_Capabilities>";
 
@@ -26,10 +27,11 @@ namespace Tests
             var caps = (WFS_CapabilitiesType)new XmlSerializer(typeof(WFS_CapabilitiesType)).Deserialize(new StringReader(Capabilities));
             Assert.Equal("Portal WFS", caps.ServiceIdentification.Title);
             Assert.Equal("WFS", caps.ServiceIdentification.ServiceType.Value);
-            Assert.Equal(new[] { "regions", "posts" }, caps.FeatureTypeList.FeatureType.Select(o => o.Name.Name));
+            Assert.Equal(new[] { "regions", "posts", "wells" }, caps.FeatureTypeList.FeatureType.Select(o => o.Name.Name));
             FeatureTypeType regions = caps.FeatureTypeList.FeatureType[0];
             Assert.Equal(new object[] { "EPSG:4326", "EPSG:3857" }, regions.Items);
             Assert.Equal(new[] { ItemsChoiceType14.DefaultSRS, ItemsChoiceType14.OtherSRS }, regions.ItemsElementName);
+            Assert.Empty(caps.FeatureTypeList.FeatureType[2].Items);
             HTTP http = caps.OperationsMetadata.Operation.Single().DCP.Single().HTTP;
             Assert.Equal("GetFeature", caps.OperationsMetadata.Operation.Single().name);
             Assert.Equal(new[] { "http://portal/wfs?", "http://portal/wfs" }, http.Items.Select(o => o.href));

@@ -41,6 +41,11 @@ namespace Tests
             Assert.Equal("2", added.Category_id);
             Assert.Equal("pit.jpg", news.GetPhotos(added.Id).Single().name);
             Assert.Contains("30.5", (string)news.GetNewsPoint(added.Id));
+            Assert.Equal(unit.News_date, news.GetNewsUnit(added.Id).News_date);
+            NewsShortdata shortdata = news.GetShortData(added.Id);
+            Assert.Equal((added.Id, "Яма \"на\" дороге", unit.News_date), (shortdata.id, shortdata.title, shortdata.news_date));
+            Assert.Contains(news.GetNewsTypes(), o => o.id == "1" && o.name == "Обращение");
+            Assert.Contains(news.GetStatus(), o => o.id == "2" && o.name == "Назначена");
 
             news.UpdateNewsUnit(added, RESTLib.Enums.NewsStatus.Assigned);
             Assert.DoesNotContain(news.GetList(withAssigned: false), o => o.Id == added.Id);

@@ -256,7 +256,7 @@ namespace PortalServer
                 var list = all.Where(n => Int(n["id"]) > after && (confirmed == 3 || Int(n["confirmed"]) == confirmed)
                     && (req.QueryString["withAssigned"] != "false" || Int(n["status"]) != 2)
                     && (req.QueryString["withClosed"] != "false" || (Int(n["status"]) != 4 && Int(n["status"]) != 6))
-                    && (req.QueryString["withArchive"] == "true" || !(bool)n["archive"])).ToList();
+                    && (req.QueryString["withArchive"] == "true" || !bool.Parse(n["archive"].ToString()))).ToList();
                 return new Dictionary<string, object> { { "news_list", limit > 0 ? list.Take(limit) : list }, { "count_news", list.Count.ToString() } };
             }
             var news = Find("news", p[1]);
@@ -295,7 +295,7 @@ namespace PortalServer
             {
                 var v = (Dictionary<string, object>)body["values"];
                 DateTime date = DateTime.Parse((string)v["news_date"]).AddHours(Int(v["news_hour"])).AddMinutes(Int(v["news_minute"]));
-                var news = new Dictionary<string, object> { { "id", _nextId++ }, { "news_date", date }, { "title", v["title"] }, { "text", v["text"] },
+                var news = new Dictionary<string, object> { { "id", _nextId++ }, { "news_date", date.ToString("yyyy-MM-dd HH:mm:ss") }, { "title", v["title"] }, { "text", v["text"] },
                     { "news_type_id", v["news_type_id"] }, { "category_id", v["category"] }, { "system_data", v["system_data"] }, { "department_id", v["department_id"] },
                     { "main_photo", v.ContainsKey("photo_main") ? v["photo_main"] : "" }, { "status", 1 }, { "confirmed", 0 }, { "archive", false }, { "point", body["point"] } };
                 foreach (string kind in new[] { "photos", "video", "files", "sounds" })

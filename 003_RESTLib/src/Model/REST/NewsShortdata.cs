@@ -1,3 +1,5 @@
+using System;
+
 namespace RESTLib.Model.REST
 {
     /// <summary>
@@ -5,5 +7,11 @@ namespace RESTLib.Model.REST
     /// </summary>
     public class NewsShortdata
     {
+        int _id;
+        string _title;
+        DateTime _news_date;
+        public int id { get => _id; set => _id = value; }
+        public string title { get => _title; set => _title = value; }
+        public DateTime news_date { get => _news_date; set => _news_date = value; }
     }
 }

@@ -131,7 +131,7 @@ namespace RESTLib.GML2.Model.WFS {
             }
             set
             {
-                this.itemsField = new List<object>(value);
+                this.itemsField = new List<object>(value ?? new object[0]);
             }
         }
 
@@ -147,7 +147,7 @@ namespace RESTLib.GML2.Model.WFS {
             }
             set
             {
-                this.itemsElementNameField = new List<ItemsChoiceType14>(value);
+                this.itemsElementNameField = new List<ItemsChoiceType14>(value ?? new ItemsChoiceType14[0]);
             }
         }
 

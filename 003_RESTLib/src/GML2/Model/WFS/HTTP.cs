@@ -24,7 +24,7 @@ namespace RESTLib.GML2.Model.WFS {
                 return this.itemsField.ToArray();
             }
             set {
-                this.itemsField = new List<RequestMethodType>(value);
+                this.itemsField = new List<RequestMethodType>(value ?? new RequestMethodType[0]);
             }
         }
         
@@ -35,7 +35,7 @@ namespace RESTLib.GML2.Model.WFS {
                 return this.itemsElementNameField.ToArray();
             }
             set {
-                this.itemsElementNameField = new List<ItemsChoiceType15>(value);
+                this.itemsElementNameField = new List<ItemsChoiceType15>(value ?? new ItemsChoiceType15[0]);
             }
         }
     }
