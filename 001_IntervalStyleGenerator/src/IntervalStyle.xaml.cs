@@ -16,7 +16,6 @@ namespace IntervalStyleGenerator
         /// {0} is the layer style name; it fills the layer name and the user style name and title.
         /// </summary>
         private string _headerFormat =
-            "\r\n" +
             "<?xml version='1.0' encoding='UTF-8'?>\r\n" +
             "<StyledLayerDescriptor version='1.0.0'\r\n" +
             "    xsi:schemaLocation='http://www.opengis.net/sld StyledLayerDescriptor.xsd'\r\n" +
@@ -59,7 +58,7 @@ namespace IntervalStyleGenerator
             "                <Stroke>\r\n" +
             "                  <CssParameter name='stroke'>#0000ff</CssParameter>\r\n" +
             "                  <CssParameter name='stroke-opacity'>1</CssParameter>\r\n" +
-            "                  <CssParameter name='stroke-wigth'>0.5</CssParameter>\r\n" +
+            "                  <CssParameter name='stroke-width'>0.5</CssParameter>\r\n" +
             "                </Stroke>\r\n" +
             "              </PolygonSymbolizer>\r\n" +
             "              <TextSymbolizer>\r\n" +
@@ -70,7 +69,7 @@ namespace IntervalStyleGenerator
             "	                </Geometry>\r\n" +
             "\r\n" +
             "	                <Label>\r\n" +
-            "		                <ogc:PropertyName>{2}</ogc:PropertyName>\r\n" +
+            "		                <ogc:PropertyName>{4}</ogc:PropertyName>\r\n" +
             "	                </Label>\r\n" +
             "	                <Font>\r\n" +
             "		                <CssParameter name=\"font-family\">Arial</CssParameter>\r\n" +
