@@ -54,6 +54,35 @@ namespace Tests
         }
 
         [Fact]
+        public void SerializersBuildForBagsCollectionsAggregatesAndAnimations()
+        {
+            foreach (var type in new[] { typeof(RESTLib.GML2.Model.GML.BagType), typeof(RESTLib.GML2.Model.GML.FeatureCollectionType), typeof(RESTLib.GML2.Model.GML.MetaDataPropertyType),
+                typeof(RESTLib.GML2.Model.GML.MultiCurveType), typeof(RESTLib.GML2.Model.GML.MultiGeometryType), typeof(RESTLib.GML2.Model.GML.MultiPointType),
+                typeof(BagType), typeof(SymbolType), typeof(setType), typeof(DirectionVectorType) })
+                new XmlSerializer(type);
+        }
+
+        [Fact]
+        public void SchemaAttributesAreReadAndWrittenAsAttributes()
+        {
+            var fid = XElement.Parse(Write(new FeatureIdType { fid = "regions.1" }));
+            Assert.Equal("regions.1", (string)fid.Attribute("fid"));
+            Assert.Equal("EPSG", Read<CodeType>("<CodeType codeSpace='EPSG'>4326</CodeType>").codeSpace);
+            Assert.Equal("EPSG", Read<RESTLib.GML2.Model.GML.CodeType>("<CodeType codeSpace='EPSG'>4326</CodeType>").codeSpace);
+            var set = Read<setType>("<setType attributeName='fill' to='red' targetElement='a' skipcontent='false'/>");
+            Assert.Equal(("fill", "red", "a", false), (set.attributeName, set.to, set.targetElement, set.skipcontent));
+        }
+
+        static string Write<T>(T value)
+        {
+            var writer = new StringWriter();
+            new XmlSerializer(typeof(T)).Serialize(writer, value);
+            return writer.ToString();
+        }
+
+        static T Read<T>(string xml) => (T)new XmlSerializer(typeof(T)).Deserialize(new StringReader(xml));
+
+        [Fact]
         public void FilterCapabilitiesRoundTrip()
         {
             var serializer = new XmlSerializer(typeof(Filter_Capabilities));

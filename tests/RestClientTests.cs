@@ -31,13 +31,13 @@ namespace Tests
         public void NewsAreAddedListedUpdatedCommentedAndDeleted()
         {
             var news = new News(TestPortal.SignIn("user"));
-            var unit = new NewsUnit { News_date = DateTime.Today.AddHours(9), Title = "Яма \"на\" дороге", Text = "C:\\путь", News_type_id = "1", Category_id = "2", system_data = "", Department_id = "2" };
+            var unit = new NewsUnit { News_date = DateTime.Today.AddHours(9), Title = "Яма \"на\" дороге", Text = "C:\\путь\nвторая строка", News_type_id = "1", Category_id = "2", system_data = "", Department_id = "2" };
             var photos = new NewsPhotos();
             photos.List.Add(new NewsAttachment { Filename = "pit.jpg" });
             news.AddNewsUnit(unit, new NewsPoint(30.5, 60.25), photos);
 
             NewsUnit added = news.GetList().Single(o => o.Title == "Яма \"на\" дороге");
-            Assert.Equal("C:/путь", added.Text);
+            Assert.Equal("C:/путь\nвторая строка", added.Text);
             Assert.Equal("2", added.Category_id);
             Assert.Equal("pit.jpg", news.GetPhotos(added.Id).Single().name);
             Assert.Contains("30.5", (string)news.GetNewsPoint(added.Id));
@@ -49,8 +49,8 @@ namespace Tests
 
             news.UpdateNewsUnit(added, RESTLib.Enums.NewsStatus.Assigned);
             Assert.DoesNotContain(news.GetList(withAssigned: false), o => o.Id == added.Id);
-            news.UpdateField(added, "title", "Яма устранена");
-            Assert.Equal("Яма устранена", news.GetNewsUnit(added.Id).Title);
+            news.UpdateField(added, "title", "Яма \"устранена\"");
+            Assert.Equal("Яма \"устранена\"", news.GetNewsUnit(added.Id).Title);
 
             news.AddComment(added.Id, "Принято");
             Comment comment = news.GetComments(added.Id).Single();

@@ -13,6 +13,7 @@ public class BagType : AbstractGMLType {
         this.memberField = new List<AssociationType>();
     }
     
+    [System.Xml.Serialization.XmlElementAttribute("member", Order=0)]
     public List<AssociationType> member {
         get {
             return this.memberField;

@@ -72,8 +72,8 @@ namespace RESTLib
 
         public static void ProxyDisable()
         {
-            // Setting null clears the global proxy, so requests go out directly.
-            System.Net.GlobalProxySelection.Select = null;
+            // The empty proxy replaces the global one (null is refused), so requests go out directly.
+            System.Net.GlobalProxySelection.Select = System.Net.GlobalProxySelection.GetEmptyWebProxy();
         }
 
         static bool convertGeometryToMulti;

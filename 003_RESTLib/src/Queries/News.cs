@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using RESTLib.Model.REST;
 using RESTLib.Enums;
+using RESTLib.JSON;
 using RESTLib.JSON.Model;
 using RESTLib.Model.REST.NewsObjectElement;
 using System.Text;
@@ -92,7 +93,7 @@ namespace RESTLib.Queries
         public void UpdateField(NewsUnit newsObj, string field, string value)
         {
             if (newsObj == null) throw new NullReferenceException("newsObj - новость не может быть пустой");
-            string JSON = "{\"" + field + "\":\"" + value + "\"}";
+            string JSON = "{\"" + field + "\":" + JSONHandler.Serialize(value) + "}";
             this.PostJSON("news/" + newsObj.Id + "/update/", JSON);
         }
 
@@ -189,10 +190,10 @@ namespace RESTLib.Queries
             strb.Append("\"news_date\":\"" + newsObj.News_date.ToShortDateString() + "\"");
             strb.Append(",\"news_hour\":\"" + newsObj.News_date.Hour + "\"");
             strb.Append(",\"news_minute\":\"" + newsObj.News_date.Minute + "\"");
-            // Backslashes become forward slashes and quotes are escaped, so the title and text
-            // stay inside their JSON strings.
-            strb.Append(",\"title\":\"" + newsObj.Title.Replace('\\', '/').Replace("\"", "\\\"") + "\"");
-            strb.Append(",\"text\":\"" + newsObj.Text.Replace('\\', '/').Replace("\"", "\\\"") + "\"");
+            // Backslashes become forward slashes; the serializer escapes quotes and line breaks, so
+            // the title and text stay inside their JSON strings.
+            strb.Append(",\"title\":" + JSONHandler.Serialize(newsObj.Title.Replace('\\', '/')));
+            strb.Append(",\"text\":" + JSONHandler.Serialize(newsObj.Text.Replace('\\', '/')));
             strb.Append(",\"news_type_id\":\"" + newsObj.News_type_id + "\"");
             strb.Append(",\"category\":\"" + newsObj.Category_id + "\"");
             strb.Append(",\"system_data\":\"" + newsObj.system_data + "\"");

@@ -21,6 +21,7 @@ namespace RESTLib.GML2.Model.GML
         #endregion
 
         #region Properties
+        [System.Xml.Serialization.XmlElementAttribute("featureMember", Order = 0)]
         public System.Collections.Generic.List<FeaturePropertyType> featureMember
         {
             get

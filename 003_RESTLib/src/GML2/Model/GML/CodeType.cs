@@ -14,6 +14,7 @@ namespace RESTLib.GML2.Model.GML {
         
         private string valueField;
         
+        [global::System.Xml.Serialization.XmlAttributeAttribute()]
         public string codeSpace {
             get {
                 return this.codeSpaceField;

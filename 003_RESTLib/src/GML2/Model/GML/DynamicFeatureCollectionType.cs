@@ -24,6 +24,7 @@ namespace RESTLib.GML2.Model.GML
         #endregion
 
         #region Properties
+        [System.Xml.Serialization.XmlElementAttribute(Order = 2)]
         public TimePrimitivePropertyType validTime
         {
             get
@@ -35,6 +36,7 @@ namespace RESTLib.GML2.Model.GML
                 this.validTimeField = value;
             }
         }
+        [System.Xml.Serialization.XmlElementAttribute(Order = 3)]
         public HistoryPropertyType history
         {
             get
@@ -46,6 +48,7 @@ namespace RESTLib.GML2.Model.GML
                 this.historyField = value;
             }
         }
+        [System.Xml.Serialization.XmlElementAttribute(Order = 4)]
         public StringOrRefType dataSource
         {
             get

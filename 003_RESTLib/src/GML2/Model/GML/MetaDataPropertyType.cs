@@ -27,6 +27,7 @@ namespace RESTLib.GML2.Model.GML {
             }
         }
         
+        [global::System.Xml.Serialization.XmlAttributeAttribute()]
         public string remoteSchema {
             get {
                 return this.remoteSchemaField;
@@ -36,6 +37,7 @@ namespace RESTLib.GML2.Model.GML {
             }
         }
         
+        [global::System.Xml.Serialization.XmlAttributeAttribute()]
         public string about {
             get {
                 return this.aboutField;

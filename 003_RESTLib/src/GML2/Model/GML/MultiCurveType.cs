@@ -19,6 +19,7 @@ public class MultiCurveType : AbstractGeometricAggregateType
         this.curveMemberField = new System.Collections.Generic.List<CurvePropertyType>();
     }
 
+    [System.Xml.Serialization.XmlElement("curveMember", Order = 0)]
     public System.Collections.Generic.List<CurvePropertyType> curveMember
     {
         get

@@ -19,6 +19,7 @@ public class MultiGeometryType : AbstractGeometricAggregateType
         this.geometryMemberField = new System.Collections.Generic.List<GeometryPropertyType>();
     }
 
+    [System.Xml.Serialization.XmlElement("geometryMember", Order = 0)]
     public System.Collections.Generic.List<GeometryPropertyType> geometryMember
     {
         get

@@ -19,6 +19,7 @@ public class MultiPointType : AbstractGeometricAggregateType
         this.pointMemberField = new System.Collections.Generic.List<PointPropertyType>();
     }
 
+    [System.Xml.Serialization.XmlElement("pointMember", Order = 0)]
     public System.Collections.Generic.List<PointPropertyType> pointMember
     {
         get

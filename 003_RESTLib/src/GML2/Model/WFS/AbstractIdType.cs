@@ -17,6 +17,7 @@ namespace RESTLib.GML2.Model.WFS
         
         private string fidField;
 
+        [XmlAttribute]
         public string fid {
             get {
                 return this.fidField;

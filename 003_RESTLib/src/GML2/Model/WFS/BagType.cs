@@ -17,6 +17,7 @@ namespace RESTLib.GML2.Model.WFS
             this.memberField = new List<AssociationType>();
         }
         
+        [XmlElement("member", Order=0)]
         public List<AssociationType> member {
             get {
                 return this.memberField;

@@ -17,7 +17,7 @@ namespace RESTLib.GML2.Model.WFS {
         private string valueField;
 
         /// <remarks/>
-        [System.Xml.Serialization.XmlAttributeAttribute(Form = System.Xml.Schema.XmlSchemaForm.Qualified)]
+        [System.Xml.Serialization.XmlAttributeAttribute()]
         [DbColumn("codeSpace", "codeSpace", 20, null)]
         public string codeSpace
         {

@@ -24,7 +24,7 @@ namespace RESTLib.GML2.Model.WFS {
         /// <remarks/>
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [DbColumn("nArgs", "nArgs", 20, null)]
-        [DbValidation("nArgs", "d+")]
+        [DbValidation("nArgs", "\\d+")]
         public string nArgs
         {
             get

@@ -138,6 +138,7 @@ namespace RESTLib.GML2.Model.WFS
         /// <summary>
         /// Untyped items; each runtime type must be known to the serializer.
         /// </summary>
+        [XmlArray(Order=0)]
         public List<object> Items {
             get {
                 return this.itemsField;
@@ -147,6 +148,7 @@ namespace RESTLib.GML2.Model.WFS
             }
         }
         
+        [XmlElement(Order=1)]
         public FilterType Filter {
             get {
                 return this.filterField;
@@ -171,6 +173,7 @@ namespace RESTLib.GML2.Model.WFS
             }
         }
         
+        [XmlAttribute]
         public string handle {
             get {
                 return this.handleField;
@@ -184,6 +187,7 @@ namespace RESTLib.GML2.Model.WFS
         /// Multiple qualified type names may be listed; their namespaces must resolve in the
         /// output.
         /// </summary>
+        [XmlAttribute]
         public List<XmlQualifiedName> typeName {
             get {
                 return this.typeNameField;
@@ -193,6 +197,7 @@ namespace RESTLib.GML2.Model.WFS
             }
         }
         
+        [XmlAttribute]
         public string featureVersion {
             get {
                 return this.featureVersionField;
@@ -202,6 +207,7 @@ namespace RESTLib.GML2.Model.WFS
             }
         }
         
+        [XmlAttribute]
         public string srsName {
             get {
                 return this.srsNameField;

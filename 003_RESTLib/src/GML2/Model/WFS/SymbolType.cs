@@ -56,6 +56,7 @@ namespace RESTLib.GML2.Model.WFS {
         /// <summary>
         ///The symbolType Attribute
         /// </summary>
+        [XmlAttribute]
         public SymbolTypeEnumeration symbolType {
             get {
                 return this.symbolTypeField;
@@ -68,6 +69,7 @@ namespace RESTLib.GML2.Model.WFS {
         /// <summary>
         ///The transform Attribute
         /// </summary>
+        [XmlAttribute]
         public string transform {
             get {
                 return this.transformField;
@@ -80,6 +82,7 @@ namespace RESTLib.GML2.Model.WFS {
         /// <summary>
         ///The about Attribute
         /// </summary>
+        [XmlAttribute]
         public string about {
             get {
                 return this.aboutField;
@@ -92,6 +95,7 @@ namespace RESTLib.GML2.Model.WFS {
         /// <summary>
         ///The remoteSchema Attribute
         /// </summary>
+        [XmlAttribute]
         public string remoteSchema {
             get {
                 return this.remoteSchemaField;

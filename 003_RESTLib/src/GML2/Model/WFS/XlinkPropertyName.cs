@@ -34,7 +34,7 @@ namespace RESTLib.GML2.Model.WFS
         /// <remarks/>
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [DbColumn("traverseXlinkDepth", "traverseXlinkDepth", 20, null)]
-        [DbValidation("traverseXlinkDepth", "d+|\\*")]
+        [DbValidation("traverseXlinkDepth", "\\d+|\\*")]
         public string traverseXlinkDepth
         {
             get

@@ -30,6 +30,7 @@ namespace RESTLib.GML2.Model.WFS {
         /// <summary>
         ///The attributeName Attribute
         /// </summary>
+        [XmlAttribute]
         public string attributeName {
             get {
                 return this.attributeNameField;
@@ -43,6 +44,7 @@ namespace RESTLib.GML2.Model.WFS {
         ///The attributeType Attribute
         /// </summary>
         [System.ComponentModel.DefaultValueAttribute( animatePrototypeAttributeType.auto )]
+        [XmlAttribute]
         public animatePrototypeAttributeType attributeType {
             get {
                 return this.attributeTypeField;
@@ -55,6 +57,7 @@ namespace RESTLib.GML2.Model.WFS {
         /// <summary>
         ///The to Attribute
         /// </summary>
+        [XmlAttribute]
         public string to {
             get {
                 return this.toField;

@@ -63,6 +63,7 @@ namespace RESTLib.GML2.Model.WFS {
         /// <summary>
         ///The targetElement Attribute
         /// </summary>
+        [XmlAttribute]
         public string targetElement {
             get {
                 return this.targetElementField;
@@ -76,6 +77,7 @@ namespace RESTLib.GML2.Model.WFS {
         ///The skipcontent Attribute
         /// </summary>
         [System.ComponentModel.DefaultValueAttribute( true )]
+        [XmlAttribute]
         public bool skipcontent {
             get {
                 return this.skipcontentField;

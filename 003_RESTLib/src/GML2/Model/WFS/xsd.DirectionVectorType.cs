@@ -24,21 +24,24 @@ namespace RESTLib.GML2.Model.WFS
 		/// Each Items entry takes its element name from the ItemsElementName entry at the same
 		/// index, so both lists must stay equal in length and order.
 		/// </summary>
+		[XmlElement("horizontalAngle", typeof(MeasureType))]
+		[XmlElement("vector", typeof(VectorType))]
+		[XmlElement("verticalAngle", typeof(MeasureType))]
 		[XmlChoiceIdentifier("ItemsElementName")]
-		public List<object> Items
+		public object[] Items
 		{
-			get => this.itemsField;
-			set => this.itemsField = value;
+			get => this.itemsField.ToArray();
+			set => this.itemsField = new List<object>(value ?? new object[0]);
 		}
 
 		/// <summary>
 		/// Excluded from output itself; it only drives element naming for Items.
 		/// </summary>
 		[XmlIgnore]
-		public List<ItemsChoiceType9> ItemsElementName
+		public ItemsChoiceType9[] ItemsElementName
 		{
-			get => this.itemsElementNameField;
-			set => this.itemsElementNameField = value;
+			get => this.itemsElementNameField.ToArray();
+			set => this.itemsElementNameField = new List<ItemsChoiceType9>(value ?? new ItemsChoiceType9[0]);
 		}
 	}
 }
