@@ -137,6 +137,7 @@ namespace Tests
             File.WriteAllText(file, "");
             Assert.Null(XMLWork.XmlToConfig(file));
             File.Delete(file);
+            Assert.Throws<DirectoryNotFoundException>(() => XMLWork.ConfigSaveInXml(Path.Combine(file, "comfig.xml"), config));
         }
 
         [Fact]

@@ -686,7 +686,14 @@ namespace MapReportBuilder.ViewModel
 
         public void SaveConfig(object obj)
         {
-            this.SaveConfig(_filePath);
+            try
+            {
+                this.SaveConfig(_filePath);
+            }
+            catch (Exception ex)
+            {
+                this.ExceptionText = ex.Message;
+            }
         }
 
         public DataTable GetLayerData()

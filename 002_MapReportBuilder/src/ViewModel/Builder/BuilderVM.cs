@@ -562,14 +562,13 @@ namespace MapReportBuilder.ViewModel.Builder
                 // how far a failed run got.
                 this.ProcessStyleUploadUri = new Uri("/MapReportBuilder;component/pics/success.png", UriKind.Relative);
                 layer_id = this.CreateLayer();
+                // CreateLayer returns 0 for any role other than admin, moderator or user, so no
+                // style or feature goes to that id.
+                if (layer_id < 1) throw new Exception("Слой не был создан");
                 // The style is attached to the new layer before any feature is loaded into it.
                 this.SetSldInLayer(layer_id, sldName, styleName);
                 this.ProcessCreateLayerUri = new Uri("/MapReportBuilder;component/pics/success.png", UriKind.Relative);
                 List<RESTLib.Model.WFS.Feature> list = this.LoadFeatures(this._dt);
-                // This check only runs after SetSldInLayer and LoadFeatures have already been
-                // called with the returned id. CreateLayer returns 0 for any role other than
-                // admin, moderator or user.
-                if (layer_id < 1) throw new Exception("Слой не был создан");
                 this._config.PreLoadFeatures(list, layer_id);
                 this.ProcessLoadFeaturesUri = new Uri("/MapReportBuilder;component/pics/success.png", UriKind.Relative);
             }
@@ -663,10 +662,9 @@ namespace MapReportBuilder.ViewModel.Builder
                     typename = currlyr.Type_name.Remove(0, f_ind + 1);
                 }
                 // Every "_vw" occurrence is removed, so "ws:regions_vw" becomes "regions". The
-                // result is not lowercased, so it only matches NameDb (lowercased above) when the
-                // server name is already lowercase.
+                // result is lowercased like NameDb above, so the names match in any case.
                 typename = typename.Replace("_vw", "");
-                if (typename == name_db)
+                if (typename.ToLower() == name_db)
                 {
                     rll.DeleteLayer(currlyr.GetID());
                     // Only the first matching layer is deleted. Any further layers with the same

@@ -51,13 +51,16 @@ namespace MapReportBuilder.ViewModel.Config.Tools
             try
             {
                 var serializer = new XmlSerializer(typeof(ConfigM));
-                // The file is overwritten (append is false).
-                TextWriter ts = new StreamWriter(filename, false);
-                serializer.Serialize(ts, _config);
-                ts.Close();
+                // The file is overwritten (append is false); it is closed even when serializing fails.
+                using (TextWriter ts = new StreamWriter(filename, false))
+                {
+                    serializer.Serialize(ts, _config);
+                }
             }
             catch (Exception)
             {
+                // The caller reports the failure, so a config that was not saved is not taken as saved.
+                throw;
             }
         }
         #endregion
