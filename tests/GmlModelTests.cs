@@ -58,7 +58,7 @@ namespace Tests
         {
             foreach (var type in new[] { typeof(RESTLib.GML2.Model.GML.BagType), typeof(RESTLib.GML2.Model.GML.FeatureCollectionType), typeof(RESTLib.GML2.Model.GML.MetaDataPropertyType),
                 typeof(RESTLib.GML2.Model.GML.MultiCurveType), typeof(RESTLib.GML2.Model.GML.MultiGeometryType), typeof(RESTLib.GML2.Model.GML.MultiPointType),
-                typeof(BagType), typeof(SymbolType), typeof(setType), typeof(DirectionVectorType) })
+                typeof(RESTLib.GML2.Model.GML.MultiSurfaceType), typeof(BagType), typeof(SymbolType), typeof(setType), typeof(DirectionVectorType), typeof(animateColorType) })
                 new XmlSerializer(type);
         }
 
@@ -71,6 +71,8 @@ namespace Tests
             Assert.Equal("EPSG", Read<RESTLib.GML2.Model.GML.CodeType>("<CodeType codeSpace='EPSG'>4326</CodeType>").codeSpace);
             var set = Read<setType>("<setType attributeName='fill' to='red' targetElement='a' skipcontent='false'/>");
             Assert.Equal(("fill", "red", "a", false), (set.attributeName, set.to, set.targetElement, set.skipcontent));
+            var position = XElement.Parse(Write(Read<DirectPositionType>("<DirectPositionType srsName='EPSG:4326'>1.5  2</DirectPositionType>")));
+            Assert.Equal(("1.5 2", "EPSG:4326"), (position.Value, (string)position.Attribute("srsName")));
         }
 
         static string Write<T>(T value)

@@ -52,8 +52,9 @@ namespace Tests
             news.UpdateField(added, "title", "Яма \"устранена\"");
             Assert.Equal("Яма \"устранена\"", news.GetNewsUnit(added.Id).Title);
 
-            news.AddComment(added.Id, "Принято");
+            news.AddComment(added.Id, "Принято C:\\путь\nдалее");
             Comment comment = news.GetComments(added.Id).Single();
+            Assert.Equal("Принято C:\\путь\nдалее", comment.comment);
             news.AddComment(added.Id, "Ответ", comment.id);
             Assert.Equal(comment.id, news.GetComments(added.Id).Last().reference_id);
 

@@ -149,7 +149,7 @@ namespace RESTLib.Queries
             strb.Append("[");
 
             // Every item except the last is written with a trailing comma, and the last is written
-            // after the loop. An empty list makes Last() throw InvalidOperationException.
+            // after the loop. An empty list sends an empty array.
             for (int i = 0; i < photos.List.Count - 1; i++)
             {
                 strb.Append("{");
@@ -158,9 +158,12 @@ namespace RESTLib.Queries
                 strb.Append("},");
             }
 
-            strb.Append("{");
-            strb.AppendFormat("\"file\":\"{0}\",\"fileName\":\"{1}\"", photos.List.Last().Filename, "photo.png");
-            strb.Append("}");
+            if (photos.List.Count > 0)
+            {
+                strb.Append("{");
+                strb.AppendFormat("\"file\":\"{0}\",\"fileName\":\"{1}\"", photos.List.Last().Filename, "photo.png");
+                strb.Append("}");
+            }
 
             strb.Append("]");
             strb.Append("}");
@@ -309,7 +312,7 @@ namespace RESTLib.Queries
         /// <param name="referenceId">Идентификатор комментария на который надо дать ответ.</param>
         public void AddComment(int newsId, string text, int referenceId = 0)
         {
-            string json = "{\"action\":\"post\",\"comment\": \"" + text.Replace("\"", "\\\"") + "\"}";
+            string json = "{\"action\":\"post\",\"comment\": " + JSONHandler.Serialize(text) + "}";
             // With a referenceId, the comment is posted as a reply under that comment's path. A
             // value of 0 means a top-level comment.
             this.PostJSON("news/" + newsId + "/comments" + (referenceId != 0 ? "/" + referenceId : string.Empty), json);

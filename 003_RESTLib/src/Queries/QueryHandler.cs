@@ -111,12 +111,12 @@ namespace RESTLib.Queries
             Log.Logger.Instance.AddMesage("GET BYTES:{0}", urlLayers);
             WebClient client = new WebClient();
 
-            // Leading spaces, line feeds and tabs are skipped to find the first meaningful byte of
+            // Leading spaces, carriage returns, line feeds and tabs are skipped to find the first meaningful byte of
             // the reply.
             byte[] data = client.DownloadData(urlLayers);
             bool isTypeMismatch = false;
             int i = 0;
-            while (i < data.Length && (data[i] == 32 || data[i] == 10 || data[i] == 9))
+            while (i < data.Length && (data[i] == 32 || data[i] == 13 || data[i] == 10 || data[i] == 9))
                 i++;
             // An empty or whitespace-only reply is treated as an error.
             isTypeMismatch = i >= data.Length;

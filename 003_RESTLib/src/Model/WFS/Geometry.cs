@@ -379,10 +379,10 @@ namespace RESTLib.Model.WFS
             foreach (string s in ss)
             {
                 // A WKT vertex "x y" becomes the GML tuple "x,y", and tuples are joined by spaces
-                // to match cs="," ts=" ". For example "10 20, 30 40" gives "10,20 30,40 ".
+                // to match cs="," ts=" ". For example "10 20, 30 40" gives "10,20 30,40".
                 coords += s.Trim().Replace(' ', ',') + ' ';
             }
-            coords.Trim();
+            coords = coords.Trim();
             return coords;
         }
 

@@ -19,6 +19,7 @@ public class MultiSurfaceType : AbstractGeometricAggregateType
         this.surfaceMemberField = new System.Collections.Generic.List<SurfacePropertyType>();
     }
 
+    [System.Xml.Serialization.XmlElement("surfaceMember", Order = 0)]
     public System.Collections.Generic.List<SurfacePropertyType> surfaceMember
     {
         get

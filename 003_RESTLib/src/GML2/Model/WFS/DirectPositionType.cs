@@ -23,6 +23,7 @@ namespace RESTLib.GML2.Model.WFS
         }
 
         /// <remarks/>
+        [XmlAttribute()]
         public string srsName
         {
             get
@@ -36,6 +37,7 @@ namespace RESTLib.GML2.Model.WFS
         }
 
         /// <remarks/>
+        [XmlAttribute()]
         public string srsDimension
         {
             get
@@ -50,15 +52,15 @@ namespace RESTLib.GML2.Model.WFS
 
         /// <remarks/>
         [XmlText()]
-        public List<double> Text
+        public string Text
         {
             get
             {
-                return this.textField;
+                return string.Join(" ", this.textField.ConvertAll(XmlConvert.ToString));
             }
             set
             {
-                this.textField = value;
+                this.textField = new List<string>(value.Split((char[])null, System.StringSplitOptions.RemoveEmptyEntries)).ConvertAll(XmlConvert.ToDouble);
             }
         }
     }

@@ -70,6 +70,7 @@ namespace RESTLib.GML2.Model.WFS {
         /// No default is set, so a null value is left out of the output and targetElement then has
         /// to come from elsewhere.
         /// </summary>
+        [global::System.Xml.Serialization.XmlAttributeAttribute()]
         public string targetElement {
             get {
                 return this.targetElementField;
@@ -84,6 +85,7 @@ namespace RESTLib.GML2.Model.WFS {
         /// attribute was absent or explicit.
         /// </summary>
         [global::System.ComponentModel.DefaultValueAttribute(animateTypeCalcMode.linear)]
+        [global::System.Xml.Serialization.XmlAttributeAttribute()]
         public animateTypeCalcMode calcMode {
             get {
                 return this.calcModeField;
@@ -97,6 +99,7 @@ namespace RESTLib.GML2.Model.WFS {
         /// Because true is the default, skipcontent appears in the output only when it is false.
         /// </summary>
         [global::System.ComponentModel.DefaultValueAttribute(true)]
+        [global::System.Xml.Serialization.XmlAttributeAttribute()]
         public bool skipcontent {
             get {
                 return this.skipcontentField;

@@ -17,9 +17,9 @@ using System.Xml.Linq;
         public static string UnzipString(byte[] downloadedData)
         {
                 Stream stream = new MemoryStream(downloadedData);
-                GZipStream gZipStream = new GZipStream(stream, CompressionMode.Decompress);
-
-                var writtenBytes = Read(gZipStream); 
+                byte[] writtenBytes;
+                using (GZipStream gZipStream = new GZipStream(stream, CompressionMode.Decompress))
+                    writtenBytes = Read(gZipStream); 
 
                 // The bytes are decoded with Settings.DefaultEncoding, which must match the
                 // encoding of the compressed payload.
