@@ -111,8 +111,8 @@ namespace RESTLib.Queries
             Log.Logger.Instance.AddMesage("GET BYTES:{0}", urlLayers);
             WebClient client = new WebClient();
 
-            // Leading spaces, carriage returns, line feeds and tabs are skipped to find the first meaningful byte of
-            // the reply.
+            // Leading spaces, carriage returns, line feeds and tabs are skipped to find the first
+            // meaningful byte of the reply.
             byte[] data = client.DownloadData(urlLayers);
             bool isTypeMismatch = false;
             int i = 0;

@@ -46,21 +46,14 @@ namespace MapReportBuilder.ViewModel.Config.Tools
         /// Сохраняет данные в Конфигурационном файле
         /// </summary>
         /// <param name="filename">Полный путь к конфигурационному XML-файлу</param>
+        /// <remarks>A failure is thrown to the caller, which reports it.</remarks>
         public static void ConfigSaveInXml(string filename, MapReportBuilder.Model.ConfigM _config)
         {
-            try
+            var serializer = new XmlSerializer(typeof(ConfigM));
+            // The file is overwritten (append is false); it is closed even when serializing fails.
+            using (TextWriter ts = new StreamWriter(filename, false))
             {
-                var serializer = new XmlSerializer(typeof(ConfigM));
-                // The file is overwritten (append is false); it is closed even when serializing fails.
-                using (TextWriter ts = new StreamWriter(filename, false))
-                {
-                    serializer.Serialize(ts, _config);
-                }
-            }
-            catch (Exception)
-            {
-                // The caller reports the failure, so a config that was not saved is not taken as saved.
-                throw;
+                serializer.Serialize(ts, _config);
             }
         }
         #endregion
