@@ -126,44 +126,36 @@ namespace IntervalStyleGenerator
         /// <param name="Params">saved parameters of the style</param>
         public void SetParams(XmlSerializableDictionary<string, object> Params)
         {
-            try
+            if (Params != null)
             {
-                if (Params != null)
+                // Any key that is absent leaves that control's current value unchanged, so a
+                // partial dictionary restores only what it holds.
+                if (Params.ContainsKey("hasValue"))
                 {
-                    // Any key that is absent leaves that control's current value unchanged, so a
-                    // partial dictionary restores only what it holds.
-                    if (Params.ContainsKey("hasValue"))
-                    {
-                        hasValue.IsChecked = Convert.ToBoolean(Params["hasValue"]);
-                    }
-                    if (Params.ContainsKey("MinValue"))
-                    {
-                        MinValue.Text = Convert.ToString(Params["MinValue"]);
-                    }
-                    if (Params.ContainsKey("MaxValue"))
-                    {
-                        MaxValue.Text = Convert.ToString(Params["MaxValue"]);
-                    }
-                    if (Params.ContainsKey("IntervalsCount"))
-                    {
-                        IntervalsCount.Text = Convert.ToString(Params["IntervalsCount"]);
-                    }
-                    if (Params.ContainsKey("ColorMinRGB"))
-                    {
-                        // The stored value must convert to uint, as written by ColorToUInt; other
-                        // values throw.
-                        ColorMinRGB.SelectedColor = UIntToColor(Convert.ToUInt32(Params["ColorMinRGB"]));
-                    }
-                    if (Params.ContainsKey("ColorMaxRGB"))
-                    {
-                        ColorMaxRGB.SelectedColor = UIntToColor(Convert.ToUInt32(Params["ColorMaxRGB"]));
-                    }
+                    hasValue.IsChecked = Convert.ToBoolean(Params["hasValue"]);
                 }
-            }
-            catch (Exception ex)
-            {
-                // Rethrowing this way resets the exception's stack trace to this method.
-                throw ex;
+                if (Params.ContainsKey("MinValue"))
+                {
+                    MinValue.Text = Convert.ToString(Params["MinValue"]);
+                }
+                if (Params.ContainsKey("MaxValue"))
+                {
+                    MaxValue.Text = Convert.ToString(Params["MaxValue"]);
+                }
+                if (Params.ContainsKey("IntervalsCount"))
+                {
+                    IntervalsCount.Text = Convert.ToString(Params["IntervalsCount"]);
+                }
+                if (Params.ContainsKey("ColorMinRGB"))
+                {
+                    // The stored value must convert to uint, as written by ColorToUInt; other
+                    // values throw.
+                    ColorMinRGB.SelectedColor = UIntToColor(Convert.ToUInt32(Params["ColorMinRGB"]));
+                }
+                if (Params.ContainsKey("ColorMaxRGB"))
+                {
+                    ColorMaxRGB.SelectedColor = UIntToColor(Convert.ToUInt32(Params["ColorMaxRGB"]));
+                }
             }
         }
         
@@ -227,7 +219,7 @@ namespace IntervalStyleGenerator
                 byte red = (byte)((double)deltaR / colorSteps * i + colorMin.R);
                 byte green = (byte)((double)deltaG / colorSteps * i + colorMin.G);
                 byte blue = (byte)((double)deltaB / colorSteps * i + colorMin.B);
-                string color = System.Drawing.ColorTranslator.ToHtml(System.Drawing.Color.FromArgb((int)red, (int)green, (int)blue));
+                string color = System.Drawing.ColorTranslator.ToHtml(System.Drawing.Color.FromArgb(red, green, blue));
 
                 // The range is split into equal widths, and each upper bound is the next lower
                 // bound. Example: 0 to 10 in 4 intervals gives 0-2.5, 2.5-5, 5-7.5, 7.5-10.
