@@ -7,21 +7,18 @@ namespace MapReportBuilder.Model
     /// </summary>
     public class SSCParamConfigM : ViewModelBase
     {
-        /// <summary>
-        /// The Url property is backed by this field, which has a different name.
-        /// </summary>
-        private string _uri;
+        private string _url;
         /// <summary>
         /// Url адрес базы VELREDOR
         /// </summary>
         public string Url
         {
-            get { return _uri; }
+            get { return _url; }
             set
             {
                 // Each setter goes through the base class so that bound views are notified; the
                 // lambda names the property being raised.
-                OnPropertyChanged(ref _uri, value, (() => Url));
+                OnPropertyChanged(ref _url, value, (() => Url));
             }
         }
 

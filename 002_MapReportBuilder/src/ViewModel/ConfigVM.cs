@@ -385,30 +385,13 @@ namespace MapReportBuilder.ViewModel
 
         void Authorization()
         {
-            try
-            {
-                _user = new User(_config.SSCParam.Login, _config.SSCParam.Pwd, new Uri(_config.SSCParam.Url));
-            }
-            catch (Exception ex)
-            {
-                // Rethrowing with throw ex resets the stack trace to this line; callers only show
-                // the message.
-                throw (ex);
-            }
+            _user = new User(_config.SSCParam.Login, _config.SSCParam.Pwd, new Uri(_config.SSCParam.Url));
         }
 
         void LoadSscLayers()
         {
-            try
-            {
-                _layers = this.ToObservableCollection<Layer>(_restLayers.GetLayers());
-                CreateEvent("Layers");
-            }
-
-            catch (Exception ex)
-            {
-                throw (ex);
-            }
+            _layers = this.ToObservableCollection<Layer>(_restLayers.GetLayers());
+            CreateEvent("Layers");
         }
 
         void LoadSscAttrs()
@@ -433,28 +416,14 @@ namespace MapReportBuilder.ViewModel
 
         void LoadGeoservers()
         {
-            try
-            {
-                _geoservers = this.ToObservableCollection<Geoserver>(_restLayers.GetGeoservers());
-                CreateEvent("Geoservers");
-            }
-            catch (Exception ex)
-            {
-                throw (ex);
-            }
+            _geoservers = this.ToObservableCollection<Geoserver>(_restLayers.GetGeoservers());
+            CreateEvent("Geoservers");
         }
 
         void LoadGroups()
         {
-            try
-            {
-                _groups = this.ToObservableCollection<Group>(_restLayers.GetGroups());
-                CreateEvent("Groups");
-            }
-            catch (Exception ex)
-            {
-                throw (ex);
-            }
+            _groups = this.ToObservableCollection<Group>(_restLayers.GetGroups());
+            CreateEvent("Groups");
         }
 
         void LoadWorkSpace()
@@ -503,7 +472,7 @@ namespace MapReportBuilder.ViewModel
             _geoservers = null;
             CreateEvent("Geoservers");
         }
-        void ClearworkSpace()
+        void ClearWorkSpace()
         {
             _workSpaces = null;
             CreateEvent("WorkSpaces");
@@ -536,7 +505,7 @@ namespace MapReportBuilder.ViewModel
                 // All lists are cleared before reloading so nothing from a previous sign-in stays
                 // visible if a load fails.
                 ClearGeoservers();
-                ClearworkSpace();
+                ClearWorkSpace();
                 ClearDataStores();
                 ClearLayer();
                 this.LoadParamsServer();
@@ -660,15 +629,13 @@ namespace MapReportBuilder.ViewModel
             OnPropertyChanged(propertyName);
         }
         //-----------------команды------------------end
-        private static void LoadFeatures(Transaction tr, List<Feature> featuresForUpload, int tryCount, int featuresInPacktCount = 0, int i = 1)
+        private static void LoadFeatures(Transaction tr, List<Feature> featuresForUpload, int tryCount)
         {
             Exception exToThrow = null;
             for (int t = 1; t <= tryCount; t++)
             {
                 try
                 {
-                    int par;
-                    if (featuresInPacktCount != 0) par = i / featuresInPacktCount;
                     tr.Elements.Add(new TransactionInsert(featuresForUpload));
                     tr.Execute();
                     // Elements are cleared only after a successful Execute; after a failed one the
@@ -754,7 +721,7 @@ namespace MapReportBuilder.ViewModel
             Layer layerForUpload = _restLayers.GetLayer(CreatedLayerId);
             var tr = new Transaction(layerForUpload);
             // A single attempt is made, so any upload error reaches the caller at once.
-            LoadFeatures(tr, features, 1, 0, 0);
+            LoadFeatures(tr, features, 1);
         }
 
         /// <summary>

@@ -601,15 +601,15 @@ namespace MapReportBuilder.ViewModel.Builder
                         string val = dr[dc].ToString();
                         if (!string.IsNullOrEmpty(val))
                         {
-                            geom = new RESTLib.Model.WFS.Geometry(dr[dc].ToString(), "the_geom");
+                            geom = new RESTLib.Model.WFS.Geometry(val, "the_geom");
                         }
                         else
                         {
                             geom = null;
                         }
                     }
-                    else if (dc.ColumnName.ToLower() != "gid".ToLower() &&
-                        dc.ColumnName.ToLower() != "id".ToLower())
+                    else if (dc.ColumnName.ToLower() != "gid" &&
+                        dc.ColumnName.ToLower() != "id")
                     {
                         props.Add(dc.ColumnName, dr[dc]);
                     }
@@ -687,8 +687,8 @@ namespace MapReportBuilder.ViewModel.Builder
                     RemoveExisting();
                     break;
             }
-            System.Collections.ObjectModel.ObservableCollection<RESTLib.Model.WFS.LayerAttribute> add_attrs
-            = new System.Collections.ObjectModel.ObservableCollection<RESTLib.Model.WFS.LayerAttribute>();
+            ObservableCollection<RESTLib.Model.WFS.LayerAttribute> add_attrs
+            = new ObservableCollection<RESTLib.Model.WFS.LayerAttribute>();
             add_attrs.Add(new RESTLib.Model.WFS.LayerAttribute() { Name = "label_field", Name_ru = "Описание", Type = "str" });
             add_attrs.Add(new RESTLib.Model.WFS.LayerAttribute() { Name = "value_field", Name_ru = "Показатели", Type = "num" });
             RESTLib.Queries.Layers rll = new RESTLib.Queries.Layers(this._config.CurrUser);

@@ -24,10 +24,9 @@ namespace MapReportBuilder.ViewModel.Config.Tools
             // returned rather than an exception.
             using (var stream = new FileStream(filename, FileMode.OpenOrCreate))
             {
-                ConfigM config;
                 try
                 {
-                    config = (ConfigM)serializer.Deserialize(stream);
+                    return (ConfigM)serializer.Deserialize(stream);
                 }
                 catch (Exception)
                 {
@@ -35,7 +34,6 @@ namespace MapReportBuilder.ViewModel.Config.Tools
                     // config.
                     return null;
                 }
-                return (config);
             }
         }
 
