@@ -91,7 +91,7 @@ namespace RESTLib.Extensions
 
             // The key column defaults to "ID"; a field with the same name as the key or geometry
             // column makes the column add throw.
-            SetColumns(ref data, dscFeature, fields, primaryKey ?? "ID", features[0].Geometry_name);
+            SetColumns(data, dscFeature, fields, primaryKey ?? "ID", features[0].Geometry_name);
 
             DataRow row;
 
@@ -117,7 +117,7 @@ namespace RESTLib.Extensions
         /// <summary>
         /// Column order here is the order ToTable writes by index: key first, geometry last.
         /// </summary>
-        private static void SetColumns (ref DataTable data, DescribeFeature describe, string[] fields, string primaryKey, string geomName)
+        private static void SetColumns (DataTable data, DescribeFeature describe, string[] fields, string primaryKey, string geomName)
         {
             data.Columns.Add(primaryKey);
             string field;

@@ -43,7 +43,7 @@ namespace Log
         public Logger()
         {
             this.History = new List<LogMessage>();
-            // An empty handler that can never be removed keeps _messageChanged non-null, so
+            // An empty handler that can never be removed keeps MessageChanged non-null, so
             // AddMesage can raise the event without a null check.
             MessageChanged += (o, e) => { };
         }
@@ -85,39 +85,10 @@ namespace Log
 
         #region private
 
-        private EventHandler<LogEventArgs> _messageChanged;
         /// <summary>
         /// Вызывается при добавлении нового сообщения в объект.
         /// </summary>
-        public event EventHandler<LogEventArgs> MessageChanged
-        {
-            add 
-            {
-                EventHandler<LogEventArgs> prevMessageChanged;
-                EventHandler<LogEventArgs> newMessageChanged = _messageChanged;
-                // Lock-free subscribe. The write is retried until no other thread has replaced the
-                // delegate between the read and CompareExchange.
-                do
-                {
-                    prevMessageChanged = newMessageChanged;
-                    newMessageChanged =
-                    System.Threading.Interlocked.CompareExchange<EventHandler<LogEventArgs>>(ref _messageChanged, (EventHandler<LogEventArgs>)Delegate.Combine(prevMessageChanged, value), prevMessageChanged);
-                } while (newMessageChanged != prevMessageChanged);
-
-                
-            }
-            remove 
-            {
-                EventHandler<LogEventArgs> prevMessageChanged;
-                EventHandler<LogEventArgs> newMessageChanged = _messageChanged;
-                // Same retry loop as add, so concurrent unsubscribes are not lost.
-                do
-                {
-                    prevMessageChanged = newMessageChanged;
-                    newMessageChanged = System.Threading.Interlocked.CompareExchange(ref _messageChanged, (EventHandler<LogEventArgs>)Delegate.Remove(prevMessageChanged, value), prevMessageChanged);
-                } while (newMessageChanged != prevMessageChanged);
-            }
-        }
+        public event EventHandler<LogEventArgs> MessageChanged;
 
         #endregion
 
@@ -163,7 +134,7 @@ namespace Log
             this.History.Add(log);
             // Handlers run synchronously after the entry is stored. An exception thrown by a
             // handler leaves the entry in History but skips the console echo.
-            _messageChanged(this, new LogEventArgs(log));
+            MessageChanged(this, new LogEventArgs(log));
 
             var st = new StackTrace();
             // Frame 1 is the direct caller. When this is reached through the shorter overloads,

@@ -77,8 +77,7 @@ namespace RESTLib.Queries
 
             // The reply is Unicode-parsed before deserializing, then only the server-side file
             // name is returned.
-            string st = JSON.UnicodeParser.Parse(json);
-            return JSONResult<UploadFileResult>.Deserialize(st).name;
+            return JSONResult<UploadFileResult>.Deserialize(JSON.UnicodeParser.Parse(json)).name;
 
 
         }

@@ -35,8 +35,7 @@ namespace RESTLib.Queries
         {
             // The user is checked first because the rest of the method relies on the client's
             // user.
-            User user = this.User;
-            if (user == null) RESTLib.Extensions.Extensions.Throw("Сущность пользователя не может быть пустой");
+            if (this.User == null) RESTLib.Extensions.Extensions.Throw("Сущность пользователя не может быть пустой");
             if (newsAfterId < 0) RESTLib.Extensions.Extensions.Throw("Идентификатор новости не может быть отрицательным");
             if (limit < 0) RESTLib.Extensions.Extensions.Throw("Количество новостей не может быть отрицательным");
             // With every filter at its default, the short form is used. Otherwise a value such as

@@ -114,13 +114,11 @@ namespace RESTLib.Queries
             // Leading spaces, carriage returns, line feeds and tabs are skipped to find the first
             // meaningful byte of the reply.
             byte[] data = client.DownloadData(urlLayers);
-            bool isTypeMismatch = false;
             int i = 0;
             while (i < data.Length && (data[i] == 32 || data[i] == 13 || data[i] == 10 || data[i] == 9))
                 i++;
             // An empty or whitespace-only reply is treated as an error.
-            isTypeMismatch = i >= data.Length;
-            if (isTypeMismatch)
+            if (i >= data.Length)
             {
                 throw new RESTException("Сервер вернул пустую строку!");
             }

@@ -147,9 +147,8 @@ namespace RESTLib.Model.WFS
                 case GeomType.POLYGON:
                     bool notFirst = false;
                     result = string.Empty;
-                    foreach (var item in xElement.Elements())
+                    foreach (var polyElement in xElement.Elements())
                     {
-                        var polyElement = item;
                         // Outer and inner boundaries are joined alike in document order, and any
                         // other child is ignored. The result is "((outer),(inner),...)".
                         if (polyElement.Name.LocalName.ToLower() == "outerboundaryis")
@@ -164,17 +163,14 @@ namespace RESTLib.Model.WFS
                             result += ConvertGmlCoords(polyElement);
                             notFirst = true;
                         }
-                        else
-                        { }
                     }
                     result = '(' + result + ')';
                     if (isRoot) result = "POLYGON" + result;
                     return result;
                 case GeomType.MULTIPOINT:
                     result = "MULTIPOINT(";
-                    foreach (var item in xElement.Elements())
+                    foreach (var multiPointElement in xElement.Elements())
                     {
-                        var multiPointElement = item;
                         // Each member's first child is the geometry. Recursing without isRoot
                         // yields only its body, e.g. "MULTIPOINT((1 2),(3 4))".
                         result += Xml2Wkt(multiPointElement.Elements().First(), false) + ',';
@@ -183,19 +179,17 @@ namespace RESTLib.Model.WFS
                     return result;
                 case GeomType.MULTILINESTRING:
                     result = "MULTILINESTRING(";
-                    foreach (var item in xElement.Elements())
+                    foreach (var mLineElement in xElement.Elements())
                     {
-                        var mLineElement = item;
                         result += Xml2Wkt(mLineElement.Elements().First(), false) + ',';
                     }
                     result = result.TrimEnd(',') + ")";
                     return result;
                 case GeomType.MULTIPOLYGON:
                     result = "MULTIPOLYGON(";
-                    foreach (var item in xElement.Elements())
+                    foreach (var mPolygonElement in xElement.Elements())
                     {
-                        var mLineElement = item;
-                        result += Xml2Wkt(mLineElement.Elements().First(), false) + ',';
+                        result += Xml2Wkt(mPolygonElement.Elements().First(), false) + ',';
                     }
                     result = result.TrimEnd(',') + ")";
                     return result;
@@ -283,8 +277,7 @@ namespace RESTLib.Model.WFS
         {
             // The text comes out as "TYPE body" with a space, e.g. "POINT (1 2)". ToXml trims that
             // space after removing the name.
-            var wkt = Type;
-            return wkt + " " + ListToString(coordinates, wkt);
+            return Type + " " + ListToString(coordinates, Type);
         }
 
         /// <summary>
@@ -404,11 +397,11 @@ namespace RESTLib.Model.WFS
         /// Получение WKT представления из координат
         /// </summary>
         /// <param name="obj">Координаты</param>
-        /// <param name="wkt">Обязательно указать, токаой геометрии</param>
+        /// <param name="type">Обязательно указать, токаой геометрии</param>
         /// <returns></returns>
-        private string ListToString(object obj, GeomType wkt)
+        private string ListToString(object obj, GeomType type)
         {
-            switch (wkt)
+            switch (type)
             {
                 case GeomType.POINT:
                     IList list = (IList)obj;
@@ -422,8 +415,7 @@ namespace RESTLib.Model.WFS
                     string _result = "(";
                     for (int i = 0; i < list.Count; i++)
                     {
-                        object item = list[i];
-                        _result += ListToString(item, GeomType.UNKNOWN) + ',';
+                        _result += ListToString(list[i], GeomType.UNKNOWN) + ',';
                     }
                     _result = _result.TrimEnd(',');
                     _result += ")";
@@ -433,9 +425,8 @@ namespace RESTLib.Model.WFS
                     _result = "(";
                     for (int i = 0; i < list.Count; i++)
                     {
-                        object item = list[i];
                         // Rings are written as line bodies, giving "((0 0,1 0,1 1,0 0),(...))".
-                        _result += ListToString(item, GeomType.LINESTRING) + ',';
+                        _result += ListToString(list[i], GeomType.LINESTRING) + ',';
                     }
                     _result = _result.TrimEnd(',');
                     _result += ")";
@@ -445,8 +436,7 @@ namespace RESTLib.Model.WFS
                     _result = "(";
                     for (int i = 0; i < list.Count; i++)
                     {
-                        object item = list[i];
-                        _result += ListToString(item, GeomType.POINT) + ',';
+                        _result += ListToString(list[i], GeomType.POINT) + ',';
                     }
                     _result = _result.TrimEnd(',');
                     _result += ")";
@@ -456,8 +446,7 @@ namespace RESTLib.Model.WFS
                     _result = "(";
                     for (int i = 0; i < list.Count; i++)
                     {
-                        object item = list[i];
-                        _result += ListToString(item, GeomType.LINESTRING) + ',';
+                        _result += ListToString(list[i], GeomType.LINESTRING) + ',';
                     }
                     _result = _result.TrimEnd(',');
                     _result += ")";
@@ -467,8 +456,7 @@ namespace RESTLib.Model.WFS
                     _result = "(";
                     for (int i = 0; i < list.Count; i++)
                     {
-                        object item = list[i];
-                        _result += ListToString(item, GeomType.POLYGON) + ',';
+                        _result += ListToString(list[i], GeomType.POLYGON) + ',';
                     }
                     _result = _result.TrimEnd(',');
                     _result += ")";
@@ -481,7 +469,7 @@ namespace RESTLib.Model.WFS
                     _result = list[0].ToString().Replace(',', '.') + " " + list[1].ToString().Replace(',', '.');
                     return _result;
                 default:
-                    throw new ArgumentOutOfRangeException("wkt");
+                    throw new ArgumentOutOfRangeException("type");
             }
         }
 
@@ -501,8 +489,7 @@ namespace RESTLib.Model.WFS
                     // Enum.Parse is case-sensitive here, so the type name must match the enum
                     // member exactly. Any parse failure becomes a format exception, and so does a
                     // null or empty string.
-                    GeomType wkt = (GeomType)Enum.Parse(typeof(GeomType), ss[0]);
-                    return wkt;
+                    return (GeomType)Enum.Parse(typeof(GeomType), ss[0]);
                 }
                 catch
                 {

@@ -23,9 +23,7 @@ using System.Xml.Linq;
 
                 // The bytes are decoded with Settings.DefaultEncoding, which must match the
                 // encoding of the compressed payload.
-                var test = Settings.DefaultEncoding.GetString(writtenBytes); 
-
-                return test;
+                return Settings.DefaultEncoding.GetString(writtenBytes);
         }
 
         public static byte[] ZipData(byte[] data)
