@@ -4,6 +4,10 @@ using System.Net.Sockets;
 using PortalServer;
 using RESTLib.Model.REST;
 
+// The test classes share the stand-in's state (one class adds a layer that another lists), so
+// they run one after another.
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
 namespace Tests
 {
     /// <summary>
